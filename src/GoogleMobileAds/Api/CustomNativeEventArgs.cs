@@ -1,0 +1,15 @@
+using System;
+
+using UnityEngine;
+using GoogleMobileAds.Common;
+
+namespace GoogleMobileAds.Api
+{
+    /// <summary>
+    /// Event data carrying the custom native template ad that raised the event.
+    /// </summary>
+    public class CustomNativeEventArgs : EventArgs
+    {
+        public CustomNativeTemplateAd nativeAd { get; set; }
+    }
+}
