@@ -24,6 +24,8 @@ public class bannerGoster : MonoBehaviour
     {
         string adUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/BANNER_UNIT_ID";
         bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Bottom);   
+        AdRequest request = new AdRequest.Builder().Build();
+        bannerView.LoadAd(request);
    }
 
 }
