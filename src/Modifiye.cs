@@ -58,11 +58,11 @@ public class Modifiye : MonoBehaviour
 	public float hangiSpoyler;
 
 	/// <summary>
-	/// The saved spoiler is read but not assigned, so hangiSpoyler starts from its Inspector value.
+	/// The saved spoiler is read back into hangiSpoyler, so the next frame shows the saved choice.
 	/// </summary>
 	void Start () 
 	{
-		PlayerPrefs.GetFloat ("spoiler");
+		hangiSpoyler = PlayerPrefs.GetFloat ("spoiler");
 	}
 
 	/// <summary>
@@ -73,7 +73,7 @@ public class Modifiye : MonoBehaviour
 	{
 
 		// Exact float equality is reliable here because hangiSpoyler is only ever set to
-		// whole-number literals.
+		// whole-number literals, and Start reads back one of them.
 		if(hangiSpoyler == 0f)
 		{
 			s1d.SetActive (false);

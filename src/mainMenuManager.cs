@@ -219,13 +219,12 @@ public class mainMenuManager : MonoBehaviour
     }
 
 	/// <summary>
-	/// The stored car choice is read but its result is discarded, so aracsecimi starts from its
-	/// Inspector value, not the saved one. All cars' panels and cameras start off except the main
-	/// camera.
+	/// The stored car choice is read back into aracsecimi, so Update shows and keeps the saved car.
+	/// All cars' panels and cameras start off except the main camera.
 	/// </summary>
 	void Start () 
 	{
-		PlayerPrefs.GetFloat ("hangiArac");
+		aracsecimi = PlayerPrefs.GetFloat ("hangiArac");
 		doganPanel.SetActive (false);
 		MuratPanel.SetActive (false);
 		anakamera.SetActive(true);

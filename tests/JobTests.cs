@@ -255,6 +255,9 @@ public class JobTests
         Engine.Press("spoyleryok");
         Assert.Equal(0, PlayerPrefs.GetFloat("spoiler"));
         Assert.Empty(Engine.Shown(m));
+        Engine.Press("sec_spoiler3");
+        Open();
+        Assert.Equal(new[] { "s3d", "s3m" }, Engine.Shown(Get<Modifiye>()));
     }
 
     [Fact]
