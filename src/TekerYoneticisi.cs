@@ -61,7 +61,7 @@ public class TekerYoneticisi : MonoBehaviour
         sesDenetimcisi.clip = matkap;
         sesDenetimcisi.Play();
         hangiTeker = "birinci-teker";
-        teker = teker = 1f;
+        teker = 1f;
         // Whole numbers 1 to 4 are exact as floats, so vericekimi's == tests match what is stored
         // here.
         PlayerPrefs.SetFloat("tekerler" ,teker);
@@ -89,7 +89,7 @@ public class TekerYoneticisi : MonoBehaviour
     {
         sesDenetimcisi.clip = matkap;
         sesDenetimcisi.Play();
-        teker = teker = 2f;
+        teker = 2f;
         PlayerPrefs.SetFloat("tekerler" ,teker);
         hangiTeker = "ikinci-teker";
         doganOnSol1.SetActive(false);
@@ -116,7 +116,7 @@ public class TekerYoneticisi : MonoBehaviour
     {
         sesDenetimcisi.clip = matkap;
         sesDenetimcisi.Play();
-        teker = teker = 3f;
+        teker = 3f;
         PlayerPrefs.SetFloat("tekerler" ,teker);
         hangiTeker = "ucuncu-teker";
         doganOnSol1.SetActive(false);
@@ -144,7 +144,7 @@ public class TekerYoneticisi : MonoBehaviour
         sesDenetimcisi.clip = matkap;
         sesDenetimcisi.Play();
         hangiTeker = "dorduncu-teker";
-        teker = teker = 4f;
+        teker = 4f;
         PlayerPrefs.SetFloat("tekerler" ,teker);
         doganOnSol1.SetActive(false);
         DoganArkaSol1.SetActive(false);

@@ -35,14 +35,14 @@ public class ayarlarDenetleyici : MonoBehaviour
     public void tilt_Sec()
     {
         kontrolcuText.text = "Kontrolcü : Tilt";
-        kontrol = kontrol = 0;
+        kontrol = 0;
         PlayerPrefs.SetFloat("kontrol",kontrol);
         
     }
     public void stick_Sec()
     {
         kontrolcuText.text = "Kontrolcü : Stick";
-        kontrol = kontrol = 1;
+        kontrol = 1;
         PlayerPrefs.SetFloat("kontrol", kontrol);
 
     }
@@ -118,7 +118,7 @@ public class ayarlarDenetleyici : MonoBehaviour
         ayar = ayar + 1;
         if(ayar == 6)
         {
-            ayar = ayar = 5;
+            ayar = 5;
         }
         PlayerPrefs.SetFloat("qualityayar",ayar);
 
@@ -131,25 +131,25 @@ public class ayarlarDenetleyici : MonoBehaviour
         ayar = ayar - 1;
         if(ayar == -1)
         {
-            ayar = ayar = 0;
+            ayar = 0;
         }
         PlayerPrefs.SetFloat("qualityayar",ayar);
     }
 
     public void muzik_kpt()
     {
-        music = music = 1;
+        music = 1;
        PlayerPrefs.SetFloat("muzik",music);
     }
    
     public void sfx_ac()
     {
-        sfxsound = sfxsound = 0;
+        sfxsound = 0;
        PlayerPrefs.SetFloat("sfx",sfxsound);
     }
     public void sfx_kpt()
     {
-        sfxsound = sfxsound = 1; //kapalı
+        sfxsound = 1; //kapalı
         PlayerPrefs.SetFloat("sfx", sfxsound);
     }
 }
