@@ -103,7 +103,6 @@ public class vericekimi : MonoBehaviour
             vnl5.SetActive(false);
             vnl6.SetActive(false);
         }
-        ;
         if (vinly == "kap1")
         {
             vnl1.SetActive(true);
@@ -113,7 +112,6 @@ public class vericekimi : MonoBehaviour
             vnl5.SetActive(false);
             vnl6.SetActive(false);
         }
-        ;
         if (vinly == "kap2")
         {
             vnl1.SetActive(false);
@@ -123,7 +121,6 @@ public class vericekimi : MonoBehaviour
             vnl5.SetActive(false);
             vnl6.SetActive(false);
         }
-        ;
         if (vinly == "kap3")
         {
             vnl1.SetActive(false);
@@ -133,7 +130,6 @@ public class vericekimi : MonoBehaviour
             vnl5.SetActive(false);
             vnl6.SetActive(false);
         }
-        ;
         if (vinly == "kap4")
         {
             vnl1.SetActive(false);
@@ -143,7 +139,6 @@ public class vericekimi : MonoBehaviour
             vnl5.SetActive(false);
             vnl6.SetActive(false);
         }
-        ;
         if (vinly == "kap5")
         {
             vnl1.SetActive(false);
@@ -153,7 +148,6 @@ public class vericekimi : MonoBehaviour
             vnl5.SetActive(true);
             vnl6.SetActive(false);
         }
-        ;
         if (vinly == "kap6")
         {
             vnl1.SetActive(false);
@@ -163,7 +157,6 @@ public class vericekimi : MonoBehaviour
             vnl5.SetActive(false);
             vnl6.SetActive(true);
         }
-        ;
         // Wheel value N (1 to 4) turns on the Nth object at all four corners and turns off the
         // rest. For example, 3 shows fl3, fr3, rl3 and rr3. Other values change nothing.
         if (tekers == 1f)
@@ -189,7 +182,6 @@ public class vericekimi : MonoBehaviour
             rr4.SetActive(false);
 
         }
-        ;
         if (tekers == 2f)
         {
             fl1.SetActive(false);
@@ -213,7 +205,6 @@ public class vericekimi : MonoBehaviour
             rr4.SetActive(false);
 
         }
-        ;
         if (tekers == 3f)
         {
             fl1.SetActive(false);
@@ -237,7 +228,6 @@ public class vericekimi : MonoBehaviour
             rr4.SetActive(false);
 
         }
-        ;
         if (tekers == 4f)
         {
             fl1.SetActive(false);
@@ -261,7 +251,6 @@ public class vericekimi : MonoBehaviour
             rr4.SetActive(true);
 
         }
-        ;
 
         // Setting color changes the shared Material, so every renderer using it changes too, on
         // both models at once. Unknown paint names keep the current colour.
@@ -270,19 +259,16 @@ public class vericekimi : MonoBehaviour
             muratAraciRenk.color = Color.white;
             DoganAracRenk.color = Color.white;
         }
-        ;
         if (boya == "siyah")
         {
             muratAraciRenk.color = Color.black;
             DoganAracRenk.color = Color.black;
         }
-        ;
         if (boya == "kirmizi")
         {
             muratAraciRenk.color = Color.red;
             DoganAracRenk.color = Color.red;
         }
-        ;
         if (boya == "mor")
         {
             // Color32 channels are bytes mapped to the 0 to 1 range. For example, 255 gives 1.0
@@ -290,25 +276,21 @@ public class vericekimi : MonoBehaviour
             muratAraciRenk.color = new Color32(103, 43, 255, 0);
             DoganAracRenk.color = new Color32(103, 43, 255, 0);
         }
-        ;
         if (boya == "sari")
         {
             muratAraciRenk.color = new Color32(227, 194, 10, 0);
             DoganAracRenk.color = new Color32(227, 194, 10, 0);
         }
-        ;
         if (boya == "acikmavi")
         {
             muratAraciRenk.color = new Color32(10, 218, 227, 0);
             DoganAracRenk.color = new Color32(10, 218, 227, 0);
         } 
-        ;
         if (boya == "pembe")
         {
             muratAraciRenk.color = new Color32(227, 10, 176, 0);
             DoganAracRenk.color = new Color32(227, 10, 176, 0);
         }
-        ;
 
         // Film alpha is out of 255. 10 is about 0.04 and 100 about 0.39, so siyah-cam is the more
         // opaque. Only the murat film material is set.
@@ -316,12 +298,10 @@ public class vericekimi : MonoBehaviour
         {
             muratFilmi.color = new Color32(0, 0, 0, 10);
         }
-        ;
         if (camflm == "siyah-cam")
         {
             muratFilmi.color = new Color32(0, 0, 0, 100);
         }
-        ;
 
 
         // Spoiler 0 hides all eight, and 1 to 8 show only the matching one. Values above 8 change
@@ -348,7 +328,6 @@ public class vericekimi : MonoBehaviour
             sp7.SetActive(false);
             sp8.SetActive(false);
         }
-        ;
         if (spoilerler == 2f)
         {
             sp1.SetActive(false);
@@ -360,7 +339,6 @@ public class vericekimi : MonoBehaviour
             sp7.SetActive(false);
             sp8.SetActive(false);
         }
-        ;
         if (spoilerler == 3f)
         {
             sp1.SetActive(false);
@@ -372,7 +350,6 @@ public class vericekimi : MonoBehaviour
             sp7.SetActive(false);
             sp8.SetActive(false);
         }
-        ;
         if (spoilerler == 4f)
         {
             sp1.SetActive(false);
@@ -384,7 +361,6 @@ public class vericekimi : MonoBehaviour
             sp7.SetActive(false);
             sp8.SetActive(false);
         }
-        ;
         if (spoilerler == 5f)
         {
             sp1.SetActive(false);
@@ -396,7 +372,6 @@ public class vericekimi : MonoBehaviour
             sp7.SetActive(false);
             sp8.SetActive(false);
         }
-        ;
         if (spoilerler == 6f)
         {
             sp1.SetActive(false);
@@ -408,7 +383,6 @@ public class vericekimi : MonoBehaviour
             sp7.SetActive(false);
             sp8.SetActive(false);
         }
-        ;
         if (spoilerler == 7f)
         {
             sp1.SetActive(false);
@@ -420,7 +394,6 @@ public class vericekimi : MonoBehaviour
             sp7.SetActive(true);
             sp8.SetActive(false);
         }
-        ;
         if (spoilerler == 8f)
         {
             sp1.SetActive(false);
@@ -432,7 +405,6 @@ public class vericekimi : MonoBehaviour
             sp7.SetActive(false);
             sp8.SetActive(true);
         }
-        ;
 
 
 
@@ -445,13 +417,11 @@ public class vericekimi : MonoBehaviour
             murat.SetActive(true);
             dogan.SetActive(false);
         }
-        ;
         if (hangiArac == 1f)
         {
             murat.SetActive(false);
             dogan.SetActive(true);
         }
-        ;
         // egsoz-1 to egsoz-6 map to eg1 to eg6. An empty or unknown string leaves all six
         // unchanged.
         if (egsoz == "egsoz-1")
@@ -463,7 +433,6 @@ public class vericekimi : MonoBehaviour
             eg5.SetActive(false);
             eg6.SetActive(false);
         }
-        ;
         if (egsoz == "egsoz-2")
         {
             eg1.SetActive(false);
@@ -473,7 +442,6 @@ public class vericekimi : MonoBehaviour
             eg5.SetActive(false);
             eg6.SetActive(false);
         }
-        ;
         if (egsoz == "egsoz-3")
         {
             eg1.SetActive(false);
@@ -483,7 +451,6 @@ public class vericekimi : MonoBehaviour
             eg5.SetActive(false);
             eg6.SetActive(false);
         }
-        ;
         if (egsoz == "egsoz-4")
         {
             eg1.SetActive(false);
@@ -493,7 +460,6 @@ public class vericekimi : MonoBehaviour
             eg5.SetActive(false);
             eg6.SetActive(false);
         }
-        ;
         if (egsoz == "egsoz-5")
         {
             eg1.SetActive(false);
@@ -503,7 +469,6 @@ public class vericekimi : MonoBehaviour
             eg5.SetActive(true);
             eg6.SetActive(false);
         }
-        ;
         if (egsoz == "egsoz-6")
         {
             eg1.SetActive(false);
@@ -513,6 +478,5 @@ public class vericekimi : MonoBehaviour
             eg5.SetActive(false);
             eg6.SetActive(true);
         }
-        ;
     }
 }

@@ -39,7 +39,6 @@ public class vinlyModifiye : MonoBehaviour
             vinlyListesi[10].SetActive(false);
             vinlyListesi[11].SetActive(false);
         }
-        ;
 
         // Wrap kapN shows exactly two entries, N-1 and N+5 (kap1 shows 0 and 6, kap6 shows 5 and
         // 11), and hides the other ten.
@@ -58,7 +57,6 @@ public class vinlyModifiye : MonoBehaviour
             vinlyListesi[10].SetActive(false);
             vinlyListesi[11].SetActive(false);
         }
-        ;
         if (vinly == "kap2")
         {
             vinlyListesi[0].SetActive(false);
@@ -74,7 +72,6 @@ public class vinlyModifiye : MonoBehaviour
             vinlyListesi[10].SetActive(false);
             vinlyListesi[11].SetActive(false);
         }
-        ;
         if (vinly == "kap3")
         {
             vinlyListesi[0].SetActive(false);
@@ -90,7 +87,6 @@ public class vinlyModifiye : MonoBehaviour
             vinlyListesi[10].SetActive(false);
             vinlyListesi[11].SetActive(false);
         }
-        ;
         if (vinly == "kap4")
         {
             vinlyListesi[0].SetActive(false);
@@ -106,7 +102,6 @@ public class vinlyModifiye : MonoBehaviour
             vinlyListesi[10].SetActive(false);
             vinlyListesi[11].SetActive(false);
         }
-        ;
         if (vinly == "kap5")
         {
             vinlyListesi[0].SetActive(false);
@@ -122,7 +117,6 @@ public class vinlyModifiye : MonoBehaviour
             vinlyListesi[10].SetActive(true);
             vinlyListesi[11].SetActive(false);
         }
-        ;
         if (vinly == "kap6")
         {
             vinlyListesi[0].SetActive(false);
@@ -138,7 +132,6 @@ public class vinlyModifiye : MonoBehaviour
             vinlyListesi[10].SetActive(false);
             vinlyListesi[11].SetActive(true);
         }
-        ;
     }
 
     /// <summary>
